@@ -34,20 +34,19 @@ namespace BUS
         }
 
         /// <summary>
-        /// The insert goes ahead only when the company code, the account code and the
-        /// recruiter-type code all pass their checks. Failing any one of them returns false without
-        /// writing.
+        /// The insert goes ahead only when the company code is new and the account and the
+        /// recruiter type exist. Failing any one of these returns false without writing.
         /// </summary>
         public static bool InsertAccount(CONG_TY_TUYEN_DUNG_DTO Cty)
         {
-            if (!CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaCty(Cty.Macongty) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaAcc(Cty.Maaccount) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMa_NhaTuyenDung(Cty.Maloainhatuyendung))
+            if (CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaCty(Cty.Macongty) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaAcc(Cty.Maaccount) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMa_NhaTuyenDung(Cty.Maloainhatuyendung))
                 return false;
             return CONG_TY_TUYEN_DUNG_DAO.InsertAccount(Cty);
         }
         public static bool UpdateCty(CONG_TY_TUYEN_DUNG_DTO Cty)
         {
-            // The same three checks as the insert apply. Any code that fails its check stops the
-            // update, even if the other two pass.
+            // The company code, the account and the recruiter type must all exist; any one missing
+            // stops the update.
             if (!CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaCty(Cty.Macongty) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaAcc(Cty.Maaccount) || !CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMa_NhaTuyenDung(Cty.Maloainhatuyendung))
                 return false;
             return CONG_TY_TUYEN_DUNG_DAO.UpdateCty(Cty);

@@ -26,14 +26,14 @@ namespace BUS
         public static List<CO_CAC_QUYEN_DTO> LayDanhSach_Cap_BacByMa(int Ma)
         {
             if (CO_CAC_QUYEN_DAO.Check_Cap_BacByMa(Ma))
-                return LayDanhSach_Cap_BacByMa(Ma);
+                return CO_CAC_QUYEN_DAO.LayDanhSach_Cap_BacByMa(Ma);
             return null;
         }
 
         public static List<CO_CAC_QUYEN_DTO> LayDanhSach_Cap_BacByMaLoaiAcc(int MaLoaiAcc)
         {
             if (CO_CAC_QUYEN_DAO.Check_Cap_BacByMaLoaiAcc(MaLoaiAcc))
-                return LayDanhSach_Cap_BacByMaLoaiAcc(MaLoaiAcc);
+                return CO_CAC_QUYEN_DAO.LayDanhSach_Cap_BacByMaLoaiAcc(MaLoaiAcc);
             return null;
         }
         /// <summary>
